@@ -568,7 +568,7 @@ namespace Garleza.ElUids
 		public const string EFLS_EmptyList = "5afbe6f7-2aa8-43d4-a86c-519c3378ef24";
 		public const string EFLS_ThreadPriority = "a8a4532f-14ed-468e-a669-2c2461088674";
 		public const string EFLS_ID = "2c2566e5-c180-4b64-9993-7f62443d1a16"; // int
-		public const string EFLS_LastReadTime = "d2939ee3-7c35-434c-b7xc-f0a43212c437"; // int
+		public const string EFLS_LastReadTime = "d2939ee3-7c35-434c-b7cc-f0a43212c437"; // int
 		public const string EFLS_AvgReadTime = "b1797813-0986-46ab-b67c-c81e3e235944"; // int
 		public const string EFLS_DataInBuffer = "618412db-97f3-4e26-be9a-18a5858475e6"; // int
 		public const string EFLS_LogFile = "0e33c20a-3c1e-40f3-a769-e7c0ba2ab116"; // int

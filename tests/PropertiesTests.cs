@@ -43,5 +43,19 @@ namespace Garleza.ElUids.Tests
 				"EMPGDMX_STREAMTYPE + EMPGPDMX_STREAMTYPE"
 			}, shared);
 		}
+
+		/// <summary>
+		/// Every constant is a GUID in text form, so a caller's new Guid(...) does not throw.
+		/// </summary>
+		[Fact]
+		public void EveryValueParsesAsGuid()
+		{
+			Guid parsed;
+			string[] notGuids = Fields()
+				.Where(f => !Guid.TryParse((string)f.GetValue(null), out parsed))
+				.Select(f => f.Name)
+				.ToArray();
+			Assert.Empty(notGuids);
+		}
 	}
 }
